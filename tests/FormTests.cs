@@ -52,6 +52,7 @@ insert into chapter values ('1-2',0,2,0,1.2,0,1.8,0,2.5,0,3);";
 
     public void Dispose()
     {
+        // Form1.ifhave is static: leave it as the next start finds it.
         Get<CheckBox>("checkBox2").Checked = false;
         form.Close();
     }
@@ -80,6 +81,41 @@ insert into chapter values ('1-2',0,2,0,1.2,0,1.8,0,2.5,0,3);";
         return text;
     }
 
+    string Click(string button)
+    {
+        return Message(Get<Button>(button).PerformClick);
+    }
+
+    string[] Lines(string box)
+    {
+        return Get<RichTextBox>(box).Lines;
+    }
+
+    string[] Grid(string name)
+    {
+        var grid = Get<DataGridView>(name);
+        return new[] { string.Join(",", grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText)) }
+            .Concat(grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join(",", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value)))).ToArray();
+    }
+
+    void Choose(params string[] sides)
+    {
+        foreach (string side in sides)
+            Get<RadioButton>(side).Checked = true;
+    }
+
+    void ShowTools()
+    {
+        Get<TabControl>("tabControl2").SelectedIndex = 2;
+    }
+
+    // Each attribute pair's chosen side and its weight box.
+    string Pairs()
+    {
+        return string.Join(" ", new[] { "9jh", "7hy", "8kc", "4qx", "6qb" }.Select(p =>
+            Get<Panel>("panel" + p[0]).Controls.OfType<RadioButton>().Single(r => r.Checked).Text + " " + Get<TextBox>("textBox" + p.Substring(1)).Text));
+    }
+
     [Fact]
     public void StartFillsTheThreeLists()
     {
@@ -89,5 +125,110 @@ insert into chapter values ('1-2',0,2,0,1.2,0,1.8,0,2.5,0,3);";
         Assert.Equal("---无---", special.SelectedItem);
         Assert.Equal(new object[] { "晴天", "雨天" }, Get<ComboBox>("comboBoxjjc").Items.Cast<object>());
         Assert.Equal(new object[] { "1-1", "1-2" }, Get<ComboBox>("comboBoxcp").Items.Cast<object>());
+    }
+
+    [Fact]
+    public void ChoosingALevelSetsEachPairAndWeight()
+    {
+        Get<ComboBox>("comboBoxcp").SelectedItem = "1-2";
+        Assert.Equal("华丽 2 优雅 1.8 成熟 1.2 性感 2.5 保暖 3", Pairs());
+        Get<ComboBox>("comboBoxcp").SelectedItem = "1-1";
+        Assert.Equal("简约 2 活泼 1.2 可爱 1.5 清纯 0.8 无 1", Pairs());
+    }
+
+    [Fact]
+    public void ChoosingAnArenaSetsEachPair()
+    {
+        Get<ComboBox>("comboBoxjjc").SelectedItem = "晴天";
+        Assert.Equal("华丽 1 优雅 1 成熟 1 性感 1 保暖 1", Pairs());
+        Get<ComboBox>("comboBoxjjc").SelectedItem = "雨天";
+        Assert.Equal("简约 1 活泼 1 无 1 清纯 1 清凉 1", Pairs());
+    }
+
+    [Fact]
+    public void CalculateListsTheBestOfEachSlot()
+    {
+        Choose("简约", "可爱");
+        Get<TextBox>("textBoxjh").Text = "2";
+        Assert.Null(Click("button1"));
+        Assert.Equal(new[] { "002 长发 250", "001 短发 250", "003 卷发 20", "004 盘发 0", "005 马尾 0" }, Lines("richTextBoxFX"));
+        Assert.Equal(new[] { "006 白裙 240", "007 红裙 210", "008 黑裙 0" }, Lines("richTextBoxLYQ"));
+        Assert.Equal(new[] { "----无----" }, Lines("richTextBoxWT"));
+        Assert.Equal(new[] { "009 手链 60" }, Lines("richTextBoxSP_s_z"));
+        Assert.Equal(new[] { "----无----" }, Lines("richTextBoxSP_s_y"));
+        Assert.Equal(new[] { "010 花束 40" }, Lines("richTextBoxSP_sc_y"));
+        string[] shoes = Lines("richTextBoxXZ");
+        Assert.Equal(30, shoes.Length);
+        Assert.Equal("041 鞋41 82", shoes[0]);
+        Assert.Equal("012 鞋12 24", shoes[29]);
+    }
+
+    [Fact]
+    public void CalculateMarksOrKeepsOnlyTheSpecialTag()
+    {
+        Choose("简约", "可爱");
+        Get<TextBox>("textBoxjh").Text = "2";
+        Get<ComboBox>("specialBox").SelectedItem = "冬装";
+        Click("button1");
+        Assert.Equal(new[] { "002 长发 250", "★001 短发 250", "★003 卷发 20", "004 盘发 0", "005 马尾 0" }, Lines("richTextBoxFX"));
+        Get<CheckBox>("checkBox1").Checked = true;
+        Click("button1");
+        Assert.Equal(new[] { "★001 短发 250", "★003 卷发 20" }, Lines("richTextBoxFX"));
+    }
+
+    [Fact]
+    public void CalculateCanKeepOnlyOwnedItems()
+    {
+        Choose("简约", "可爱");
+        Get<CheckBox>("checkBox2").Checked = true;
+        Click("button1");
+        Assert.Equal(new[] { "002 长发 200", "005 马尾 0" }, Lines("richTextBoxFX"));
+    }
+
+    [Fact]
+    public void CalculateStopsOnAWeightThatIsNotANumber()
+    {
+        Choose("简约");
+        Get<TextBox>("textBoxqb").Text = "1x";
+        Assert.Equal("比重栏仅能输入数字!", Click("button1"));
+        Assert.Equal("", Get<RichTextBox>("richTextBoxFX").Text);
+    }
+
+    [Fact]
+    public void EachButtonAsksForAnAttribute()
+    {
+        Assert.Equal("请至少选一个吧", Click("button1"));
+        Assert.Equal("", Get<RichTextBox>("richTextBoxFX").Text);
+        ShowTools();
+        Assert.Equal("请至少选一个吧", Click("button2"));
+        Assert.Equal("请至少选一个吧", Click("button3"));
+        Assert.Equal("请至少选一个吧", Click("button4"));
+    }
+
+    [Fact]
+    public void OppositeHairListsHairWithNothingOnTheChosenSides()
+    {
+        Choose("简约", "可爱");
+        ShowTools();
+        Assert.Null(Click("button2"));
+        Assert.Equal(new[] { "名称x,华丽,成熟,特殊1,特殊2,类型,是否得到", "004 盘发,300,300,,,发型,", "005 马尾,200,100,,,发型,1" }, Grid("dataGridView1"));
+    }
+
+    [Fact]
+    public void OppositeEqualHairNarrowsToEqualOppositeValues()
+    {
+        Choose("简约", "可爱");
+        ShowTools();
+        Assert.Null(Click("button4"));
+        Assert.Equal(new[] { "名称x,华丽,成熟,特殊1,特殊2,类型,是否得到", "004 盘发,300,300,,,发型," }, Grid("dataGridView1"));
+    }
+
+    [Fact]
+    public void EqualDressesHaveEqualValuesAboveNothing()
+    {
+        Choose("简约", "可爱");
+        ShowTools();
+        Assert.Null(Click("button3"));
+        Assert.Equal(new[] { "名称x,简约,可爱,特殊1,特殊2,类型,是否得到", "006 白裙,80,80,,,连衣裙," }, Grid("dataGridView2"));
     }
 }
