@@ -189,9 +189,12 @@ insert into chapter values ('1-2',0,2,0,1.2,0,1.8,0,2.5,0,3);";
     public void CalculateStopsOnAWeightThatIsNotANumber()
     {
         Choose("简约");
-        Get<TextBox>("textBoxqb").Text = "1x";
-        Assert.Equal("比重栏仅能输入数字!", Click("button1"));
-        Assert.Equal("", Get<RichTextBox>("richTextBoxFX").Text);
+        foreach (string weight in new[] { "1x", "", ".", "1.2.3" })
+        {
+            Get<TextBox>("textBoxqb").Text = weight;
+            Assert.Equal("比重栏仅能输入数字!", Click("button1"));
+            Assert.Equal("", Get<RichTextBox>("richTextBoxFX").Text);
+        }
     }
 
     [Fact]

@@ -239,7 +239,7 @@ namespace WindowsFormsApplication1
         #endregion
         private void button1_Click(object sender, EventArgs e)
         {
-            Regex reg1 = new Regex("[^0-9.]"); //运用正则表达式
+            Regex reg1 = new Regex(@"[^0-9.]|^\.?$|\..*\."); //运用正则表达式
             if (reg1.IsMatch(textBoxjh.Text.ToString()))
             {
                 MessageBox.Show("比重栏仅能输入数字!");
