@@ -240,27 +240,27 @@ namespace WindowsFormsApplication1
         private void button1_Click(object sender, EventArgs e)
         {
             Regex reg1 = new Regex(@"[^0-9.]|^\.?$|\..*\."); //运用正则表达式
-            if (reg1.IsMatch(textBoxjh.Text.ToString()))
+            if (reg1.IsMatch(textBoxjh.Text))
             {
                 MessageBox.Show("比重栏仅能输入数字!");
                 return;
             }
-            if (reg1.IsMatch(textBoxhy.Text.ToString()))
+            if (reg1.IsMatch(textBoxhy.Text))
             {
                 MessageBox.Show("比重栏仅能输入数字!");
                 return;
             }
-            if (reg1.IsMatch(textBoxkc.Text.ToString()))
+            if (reg1.IsMatch(textBoxkc.Text))
             {
                 MessageBox.Show("比重栏仅能输入数字!");
                 return;
             }
-            if (reg1.IsMatch(textBoxqx.Text.ToString()))
+            if (reg1.IsMatch(textBoxqx.Text))
             {
                 MessageBox.Show("比重栏仅能输入数字!");
                 return;
             }
-            if (reg1.IsMatch(textBoxqb.Text.ToString()))
+            if (reg1.IsMatch(textBoxqb.Text))
             {
                 MessageBox.Show("比重栏仅能输入数字!");
                 return;
@@ -272,7 +272,7 @@ namespace WindowsFormsApplication1
             ifqb = Convert.ToDouble(textBoxqb.Text);
             String sql = this.SQLbuilder();
             if (sql == null) return;
-            dataSet = (DataSet)LoadDataFromExcel(filePath, sql);
+            dataSet = LoadDataFromExcel(filePath, sql);
             if (dataSet != null && dataSet.Tables.Count > 0)
             {
                 string special = specialBox.SelectedItem.ToString();
@@ -304,8 +304,7 @@ namespace WindowsFormsApplication1
 
         private string LabelText(string type, string special, bool ifonly)
         {
-            System.Data.DataTable myDt = new System.Data.DataTable();
-            myDt = dataSet.Tables[type];
+            System.Data.DataTable myDt = dataSet.Tables[type];
             int listTop = myDt.Rows.Count > 30 ? 30 : myDt.Rows.Count;
             string labelText = "";
             if (listTop == 0)
