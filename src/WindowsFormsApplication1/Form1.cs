@@ -153,7 +153,7 @@ namespace WindowsFormsApplication1
         /// <param name="filePath">文件路径</param>
         /// <param name="sql">计算分数的查询语句</param>
         /// <returns>DataSet</returns>
-        public static DataSet LoadDataFromExcel(string filePath, string sql)
+        public static DataSet LoadDataFromDatabase(string filePath, string sql)
         {
             try
             {
@@ -272,7 +272,7 @@ namespace WindowsFormsApplication1
             ifqb = Convert.ToDouble(textBoxqb.Text);
             String sql = this.SQLbuilder();
             if (sql == null) return;
-            dataSet = LoadDataFromExcel(filePath, sql);
+            dataSet = LoadDataFromDatabase(filePath, sql);
             if (dataSet != null && dataSet.Tables.Count > 0)
             {
                 string special = specialBox.SelectedItem.ToString();
